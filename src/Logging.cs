@@ -82,7 +82,7 @@ namespace ESXMonitor
 							  format,
 							  args ) );
 				else
-					Info( context, format );
+					Info( context, (object) format );
 			}
 			catch
 			{ }
@@ -100,7 +100,7 @@ namespace ESXMonitor
 							   format,
 							   args ) );
 				else
-					Error( context, format );
+					Error( context, (object) format );
 			}
 			catch
 			{ }
@@ -118,7 +118,7 @@ namespace ESXMonitor
 								 format,
 								 args ) );
 				else
-					Warning( context, format );
+					Warning( context, (object) format );
 			}
 			catch
 			{ }
@@ -136,7 +136,7 @@ namespace ESXMonitor
 							   format,
 							   args ) );
 				else
-					Debug( context, format );
+					Debug( context, (object) format );
 			}
 			catch
 			{ }

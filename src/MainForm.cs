@@ -188,7 +188,7 @@ namespace ESXMonitor
 
                 // With the running-only option set, a guest that stops loses its panel instead of
                 // being redrawn.
-                if (settings.Default.ShowOnlyRunningVMs && vm.State != VMState.Running)
+                if (settings.Default.ShowOnlyRunningVMs && vm.State != VMwareGuest.StateType.poweredOn)
                 {
                     VMExpansionPanel panel;
                     if (_VMPanels.TryGetValue(vm.UUID, out panel))
@@ -210,6 +210,7 @@ namespace ESXMonitor
                 log.Debug(logContext, context.host.ToString());
             }
 
+            UpdateGlobalStatus();
             AutoSizeForm();
         }
 
@@ -619,7 +620,7 @@ namespace ESXMonitor
             {
                 status = hostPanel.Status;
                 // Any Critical VM decides the result and ends the scan. A Warning is not
-                // downgraded by later OK panels.
+                // downgraded by later OK panels, and a Critical host by no panel.
                 foreach (VMExpansionPanel panel in _VMPanels.Values)
                 {
                     if(panel.Status == FreeToolExpansionPanel.StatusType.Critical)
@@ -627,11 +628,11 @@ namespace ESXMonitor
                         status = FreeToolExpansionPanel.StatusType.Critical;
                         break;
                     }
-                    else if(panel.Status == FreeToolExpansionPanel.StatusType.Warning)
+                    else if(panel.Status == FreeToolExpansionPanel.StatusType.Warning && status != FreeToolExpansionPanel.StatusType.Critical)
                     {
                         status = FreeToolExpansionPanel.StatusType.Warning;
                     }
-                    else if (panel.Status == FreeToolExpansionPanel.StatusType.OK && status != FreeToolExpansionPanel.StatusType.Warning)
+                    else if (panel.Status == FreeToolExpansionPanel.StatusType.OK && status < FreeToolExpansionPanel.StatusType.Warning)
                     {
                         status = FreeToolExpansionPanel.StatusType.OK;
                     }

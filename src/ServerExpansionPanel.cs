@@ -98,7 +98,7 @@ namespace ESXMonitor
             // 5 guests and 3 on, the text reads "3 VMs running out of 5 VMs configured".
             foreach (VMwareGuest guest in context.vmsByUuid.Values)
             {
-                if (guest.State == VMwarePowerState.poweredOn)
+                if (guest.State == VMwareGuest.StateType.poweredOn)
                 {
                     runningCount++;
                 }

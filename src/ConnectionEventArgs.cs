@@ -1,0 +1,11 @@
+using System;
+
+namespace ESXMonitor
+{
+    /// <summary>
+    /// Arguments of ConnectionEventHandler.
+    /// </summary>
+    public class ConnectionEventArgs : EventArgs
+    {
+    }
+}
