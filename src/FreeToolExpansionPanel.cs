@@ -255,11 +255,11 @@ namespace ESXMonitor
                 toggleBtn.HoverImage = Properties.Resources.button_expanded_mo;
                 toggleBtn.Image = toggleBtn.NormalImage = Properties.Resources.button_expanded;
                 _panelExpanded = true;
-                pnlContainer.Visible = true;
 
                 // Must be the same amount that collapsing subtracts, or repeated toggles drift the
                 // height.
                 Height += _ExpansionHeight;
+                pnlContainer.Visible = true;
             }
             else
             {
@@ -268,9 +268,11 @@ namespace ESXMonitor
                 // Must be cleared before Height changes below, so pnlContainer_SizeChanged ignores
                 // the shrink.
                 _panelExpanded = false;
-                pnlContainer.Visible = false;
 
+                // The container is shown only at the expanded height, so that its anchoring
+                // always measures from there (Mono lays out no hidden control).
                 Height -= _ExpansionHeight;
+                pnlContainer.Visible = false;
             }
 
             OnExpandedChanged(EventArgs.Empty);

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ESXMonitor
@@ -7,8 +8,9 @@ namespace ESXMonitor
         public aboutFrm()
         {
             InitializeComponent();
-            productLabel.Text = Application.ProductName;
-            versionLabel.Text = "Version " + Application.ProductVersion;
+            Assembly product = typeof(aboutFrm).Assembly;
+            productLabel.Text = ((AssemblyProductAttribute) product.GetCustomAttributes(typeof(AssemblyProductAttribute), false)[0]).Product;
+            versionLabel.Text = "Version " + product.GetName().Version;
         }
     }
 }
