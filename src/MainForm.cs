@@ -375,6 +375,8 @@ namespace ESXMonitor
             log.Flush();
             System.Diagnostics.Trace.Flush();
 
+            // A tray icon still shown at exit keeps Mono's process from ending.
+            notifyIcon1.Visible = false;
             Application.Exit();
         }
 
