@@ -180,9 +180,15 @@ namespace ESXMonitor.Tests
 
         public static int Exec(string file, string args)
         {
+            string output;
+            return Exec(file, args, out output);
+        }
+
+        public static int Exec(string file, string args, out string output)
+        {
             using (Process p = Process.Start(new ProcessStartInfo(file, args) {UseShellExecute = false, RedirectStandardOutput = true}))
             {
-                p.StandardOutput.ReadToEnd();
+                output = p.StandardOutput.ReadToEnd().Trim();
                 p.WaitForExit();
                 return p.ExitCode;
             }

@@ -35,14 +35,9 @@ namespace ESXMonitor.Tests
         {
             for (int i = 0; i < 150; i++)
             {
-                ProcessStartInfo search = new ProcessStartInfo("xdotool", "search --onlyvisible --name \"^" + name + "$\"")
-                                          {UseShellExecute = false, RedirectStandardOutput = true};
-                using (Process p = Process.Start(search))
-                {
-                    string id = p.StandardOutput.ReadLine();
-                    p.WaitForExit();
-                    if (!string.IsNullOrEmpty(id)) return id;
-                }
+                string ids;
+                StandIn.Exec("xdotool", "search --onlyvisible --name \"^" + name + "$\"", out ids);
+                if (ids != "") return ids.Split('\n')[0];
                 Thread.Sleep(100);
             }
             throw new TimeoutException("no window " + name);
@@ -82,17 +77,9 @@ namespace ESXMonitor.Tests
             StartProgram();
             Window("ValteMex VM Monitor");
             Assert.False(program.HasExited);
-            Assert.Equal("", Output("xdotool", "search --onlyvisible --name \"^ValteMex VM Monitor Settings$\""));
-        }
-
-        private static string Output(string file, string args)
-        {
-            using (Process p = Process.Start(new ProcessStartInfo(file, args) {UseShellExecute = false, RedirectStandardOutput = true}))
-            {
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output.Trim();
-            }
+            string dialogs;
+            StandIn.Exec("xdotool", "search --onlyvisible --name \"^ValteMex VM Monitor Settings$\"", out dialogs);
+            Assert.Equal("", dialogs);
         }
     }
 }
