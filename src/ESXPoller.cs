@@ -60,26 +60,32 @@ namespace ESXMonitor
             ESXPollingContext last = null;
             Stopwatch clock = Stopwatch.StartNew();
             double lastTime = 0;
+            bool failed = false;
             do
             {
                 double now = clock.Elapsed.TotalSeconds;
                 try
                 {
-                    ESXPollingContext context = Poll(last, now - lastTime);
+                    ESXPollingContext context = Poll(last, now - lastTime, failed);
                     last = context;
+                    failed = false;
                     lastTime = now;
                     Action<ESXPollingContext> handler = OnESXResults;
                     if (!stop.WaitOne(0) && handler != null) handler(context);
                 }
                 catch (Exception ex)
                 {
+                    failed = true;
                     Action<Exception> handler = OnESXError;
                     if (!stop.WaitOne(0) && handler != null) handler(ex);
                 }
             } while (!stop.WaitOne(TimeSpan.FromSeconds(Math.Max(1, settings.Default.PollingFreqSeconds))));
         }
 
-        private static ESXPollingContext Poll(ESXPollingContext last, double seconds)
+        /// <summary>
+        /// The first round after a failed one is drawn whole, as the error hid every panel.
+        /// </summary>
+        private static ESXPollingContext Poll(ESXPollingContext last, double seconds, bool whole)
         {
             SnmpClient snmp = new SnmpClient(settings.Default.HostAddr, settings.Default.VISdkPassword, TimeoutMilliseconds);
             ESXPollingContext context = new ESXPollingContext();
@@ -136,7 +142,7 @@ namespace ESXMonitor
                     guest.OutBytesPerSecond = PerSecond(guest.KbTx - before.KbTx, seconds) * 1024;
                     guest.InBytesPerSecond = PerSecond(guest.KbRx - before.KbRx, seconds) * 1024;
                 }
-                guest.NeedUpdate = before == null || Figures(guest) != Figures(before);
+                guest.NeedUpdate = whole || before == null || Figures(guest) != Figures(before);
                 changed |= guest.NeedUpdate;
                 context.vmsByUuid[guest.UUID] = guest;
                 host.KbTx += guest.KbTx;
@@ -150,7 +156,7 @@ namespace ESXMonitor
                         context.deletedVMs.Add(gone);
 
             // The host panel also counts the guests, so any change among them updates it too.
-            host.NeedUpdate = last == null || changed || context.deletedVMs.Count > 0 || Figures(host) != Figures(last.host);
+            host.NeedUpdate = whole || last == null || changed || context.deletedVMs.Count > 0 || Figures(host) != Figures(last.host);
             return context;
         }
 

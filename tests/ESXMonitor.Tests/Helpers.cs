@@ -94,7 +94,7 @@ namespace ESXMonitor.Tests
             Directory.CreateDirectory(dir);
             string page = Path.Combine(dir, "page"), viewer = Path.Combine(dir, "viewer.sh");
             File.Delete(page);
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + page + "\n");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + page + ".new && mv " + page + ".new " + page + "\n");
             StandIn.Exec("chmod", "+x " + viewer);
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             return page;

@@ -94,15 +94,20 @@ namespace ESXMonitor.Tests
         [Fact]
         public void APollErrorShowsTheErrorPanelUntilTheNextGoodPoll()
         {
-            Open("127.0.0.1", "wrong password");
+            Open("127.0.0.1");
+            Ui.WaitFor(() => Ui.All<VMExpansionPanel>(form).Count(p => p.Visible) == 4, "four guest panels");
+
+            settings.Default.VISdkPassword = "wrong password";
             Control errorPanel = Ui.Run(() => Ui.Find<Control>(form, "errorPanel"));
             Ui.WaitFor(() => errorPanel.Visible, "the error panel");
 
             Assert.Contains("No answer from 127.0.0.1", Ui.Run(() => Ui.Find<Label>(form, "errorLabel").Text));
             Assert.Equal("red", GlobalStatus());
+            Assert.True(Ui.Run(() => Ui.All<VMExpansionPanel>(form).All(p => !p.Visible)));
 
             settings.Default.VISdkPassword = "public";
             Ui.WaitFor(() => !errorPanel.Visible, "the error panel to go");
+            Assert.Equal(4, Ui.Run(() => Ui.All<VMExpansionPanel>(form).Count(p => p.Visible)));
             Ui.WaitFor(() => GlobalStatus() == "green", "a green status");
         }
 
