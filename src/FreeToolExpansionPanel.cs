@@ -45,6 +45,9 @@ namespace ESXMonitor
                 pnlContents.Controls.Remove(item);
             }
             _Items.RemoveRange(0, _Items.Count);
+
+            RefreshControl();
+            item_StatusChanged(this, EventArgs.Empty);
         }
 
         public void Add(FreeToolExpansionPanelItem item)
@@ -67,6 +70,7 @@ namespace ESXMonitor
             pnlContents.Controls.Remove(item);
 
             RefreshControl();
+            item_StatusChanged(this, EventArgs.Empty);
         }
 
         public void RefreshControl()
@@ -94,6 +98,8 @@ namespace ESXMonitor
             else
             {
                 ultraScrollBar.Visible = false;
+                // Content that fits is shown from its top, even if it was scrolled before.
+                ultraScrollBar.Value = pnlContents.Top = 0;
             }
 
             RefreshRollupStatus();
@@ -308,9 +314,12 @@ namespace ESXMonitor
         {
             Graphics g = e.Graphics;
 
-            g.DrawLine(new Pen(Color.FromArgb(100, 119, 122)), 0, 0, pnlContainer.Width, 0);
-            // The bottom line is drawn at Height - 1 so it falls inside the client area.
-            g.DrawLine(new Pen(Color.FromArgb(100, 119, 122)), 0, pnlContainer.Height-1, pnlContainer.Width, pnlContainer.Height-1);
+            using (Pen pen = new Pen(Color.FromArgb(100, 119, 122)))
+            {
+                g.DrawLine(pen, 0, 0, pnlContainer.Width, 0);
+                // The bottom line is drawn at Height - 1 so it falls inside the client area.
+                g.DrawLine(pen, 0, pnlContainer.Height-1, pnlContainer.Width, pnlContainer.Height-1);
+            }
         }
 
         /// <summary>

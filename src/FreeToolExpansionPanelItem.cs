@@ -80,10 +80,10 @@ namespace ESXMonitor {
             int r;
             // A maximum of zero or less always gives step 0, which avoids dividing by zero.
             if (_maximumStat > 0) {
-               // Pie scales by 60 and bar by 50, both capped at 50. At 75% fill, pie gives 45 and
-               // bar gives 38, since 37.5 rounds away from zero.
+               // Pie scales by 60 and bar by 50, each capped at its last chart. At 75% fill, pie
+               // gives 45 and bar gives 38, since 37.5 rounds away from zero.
                if (_type == GraphicType.Pie)
-                  r = Convert.ToInt32(Math.Min(50, Math.Round(60.0 * _stat / _maximumStat, MidpointRounding.AwayFromZero)));
+                  r = Convert.ToInt32(Math.Min(60, Math.Round(60.0 * _stat / _maximumStat, MidpointRounding.AwayFromZero)));
                else
                   r = Convert.ToInt32(Math.Min(50, Math.Round(50.0 * _stat / _maximumStat, MidpointRounding.AwayFromZero)));
             } else

@@ -128,6 +128,7 @@ namespace ESXMonitor
             maincontentPanel.SuspendLayout();
             maincontentPanel.Controls.Remove(VMPanel);
             maincontentPanel.ResumeLayout();
+            VMPanel.Dispose();
 
             AutoSizeForm();
         }
@@ -290,6 +291,7 @@ namespace ESXMonitor
                         poller.Start();
                     }
                 }
+                cfg_form.Dispose();
             }
             else
             {
@@ -451,11 +453,13 @@ namespace ESXMonitor
                 try
                 {
                     //Get subKey
-                    RegistryKey subKey =
-                        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\");
-                    //Save Exe path
-                    if (subKey != null)
-                        subKey.SetValue("ValteMexVMMonitor", "\"" + Application.ExecutablePath + "\"");
+                    using (RegistryKey subKey =
+                        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\"))
+                    {
+                        //Save Exe path
+                        if (subKey != null)
+                            subKey.SetValue("ValteMexVMMonitor", "\"" + Application.ExecutablePath + "\"");
+                    }
                     settings.Default.WinStartup = true;
                 }
                 catch (Exception ex)
@@ -467,10 +471,12 @@ namespace ESXMonitor
             {
                 try
                 {
-                    RegistryKey subKey =
-                        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\");
-                    if (subKey != null)
-                        subKey.DeleteValue("ValteMexVMMonitor");
+                    using (RegistryKey subKey =
+                        Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\"))
+                    {
+                        if (subKey != null)
+                            subKey.DeleteValue("ValteMexVMMonitor");
+                    }
                     settings.Default.WinStartup = false;
                 }
                 catch (Exception ex)
@@ -674,7 +680,9 @@ namespace ESXMonitor
             // Measures the text wrapped at the label's width. The panel is at least as tall as the
             // error image, plus padding. With 52 px of text, a shorter image and 13/8 padding, the
             // panel is 55 + 21 = 76 px.
-            int height = (int)errorLabel.CreateGraphics().MeasureString(errorLabel.Text, errorLabel.Font, errorLabel.Width).Height;
+            int height;
+            using (Graphics g = errorLabel.CreateGraphics())
+                height = (int)g.MeasureString(errorLabel.Text, errorLabel.Font, errorLabel.Width).Height;
             errorLabel.Height = height;
             errorPanel.Height = Math.Max(height + 3, errorImage.Image.Height) + errorPanel.Padding.Top + errorPanel.Padding.Bottom;
         }
@@ -693,10 +701,13 @@ namespace ESXMonitor
             // Shared by the loading and error panels. The band reaches 3 px past the top and
             // bottom padding.
             int top = panel.Padding.Top - 3, bottom = panel.Height - panel.Padding.Bottom + 3;
-            SolidBrush fill = new SolidBrush(Color.FromArgb(51, 91, 100));
-            g.FillRectangle(fill, 0, top, panel.Width, bottom - top);
-            g.DrawLine(new Pen(Color.FromArgb(100, 119, 122)), 0, top, panel.Width, top);
-            g.DrawLine(new Pen(Color.FromArgb(100, 119, 122)), 0, bottom, panel.Width, bottom);
+            using (SolidBrush fill = new SolidBrush(Color.FromArgb(51, 91, 100)))
+                g.FillRectangle(fill, 0, top, panel.Width, bottom - top);
+            using (Pen pen = new Pen(Color.FromArgb(100, 119, 122)))
+            {
+                g.DrawLine(pen, 0, top, panel.Width, top);
+                g.DrawLine(pen, 0, bottom, panel.Width, bottom);
+            }
         }
     }
 }

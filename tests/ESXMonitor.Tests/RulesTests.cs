@@ -1,6 +1,12 @@
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
 using System;
+using Infragistics.Win.UltraWinScrollBar;
 using Xunit;
 
 namespace ESXMonitor.Tests
@@ -50,6 +56,58 @@ namespace ESXMonitor.Tests
             Assert.Equal(FreeToolExpansionPanel.StatusType.Critical, panel.Status);
             a.Status = FreeToolExpansionPanelItem.StatusType.OK;
             Assert.Equal(FreeToolExpansionPanel.StatusType.Warning, panel.Status);
+            b.Status = FreeToolExpansionPanelItem.StatusType.Critical;
+            panel.Remove(b);
+            Assert.Equal(FreeToolExpansionPanel.StatusType.OK, panel.Status);
+
+            // Seven items overflow the panel; five fit. Content that fits again shows from its top.
+            FreeToolExpansionPanelItem[] more = Enumerable.Range(0, 6).Select(i => new FreeToolExpansionPanelItem()).ToArray();
+            Control contents = (Control) Ui.Field(panel, "pnlContents");
+            UltraScrollBar bar = (UltraScrollBar) Ui.Field(panel, "ultraScrollBar");
+            foreach (FreeToolExpansionPanelItem item in more) panel.Add(item);
+            bar.PerformAction(ScrollBarAction.LargeIncrement, false, false);
+            Assert.True(contents.Top < 0);
+            panel.Remove(more[0]);
+            panel.Remove(more[1]);
+            Assert.Equal(0, contents.Top);
+
+            panel.Add(more[0]);
+            panel.Add(more[1]);
+            bar.PerformAction(ScrollBarAction.LargeIncrement, false, false);
+            panel.Clear();
+            Assert.Equal(new object[] {0, FreeToolExpansionPanel.StatusType.Unknown}, new object[] {contents.Top, panel.Status});
+        }
+
+        [Fact]
+        public void APieChartFillsUpToItsLastPicture()
+        {
+            RecordingCharts charts = new RecordingCharts();
+            FieldInfo field = typeof(Properties.Charts).GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            field.SetValue(null, charts);
+            try
+            {
+                new FreeToolExpansionPanelItem {Type = FreeToolExpansionPanelItem.GraphicType.Pie, MaximumStat = 4, Stat = 4};
+                Assert.Equal("pie_g_60", charts.Last);
+            }
+            finally
+            {
+                field.SetValue(null, null);
+            }
+        }
+
+        private class RecordingCharts : ResourceManager
+        {
+            public string Last;
+
+            public RecordingCharts() : base("ESXMonitor.Properties.Charts", typeof(Properties.Charts).Assembly)
+            {
+            }
+
+            public override object GetObject(string name, CultureInfo culture)
+            {
+                Last = name;
+                return base.GetObject(name, culture);
+            }
         }
 
         [Fact]
@@ -81,6 +139,7 @@ namespace ESXMonitor.Tests
             Logging.SetTraceLevel(TraceLevel.Warning);
 
             log.Info("Rules", "dropped {0}", 1);
+            log.Debug("Rules", "dropped");
             log.Warning("Rules", "kept {0}", 2);
             log.Error("Rules", "braces {stay} without arguments");
             Assert.Equal(before, new FileInfo(file).Length);
