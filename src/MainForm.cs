@@ -69,14 +69,13 @@ namespace ESXMonitor
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            IntPtr wParam = msg.WParam;
-            switch (wParam.ToInt32())
+            switch (msg.WParam.ToInt32())
             {
-                case 38: // KEY_UP
+                case (int) Keys.Up:
                     ScrollList(true);
                     break;
 
-                case 40: // KEY_DOWN
+                case (int) Keys.Down:
                     ScrollList(false);
                     break;
             }

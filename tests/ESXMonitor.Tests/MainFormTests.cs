@@ -256,7 +256,7 @@ namespace ESXMonitor.Tests
 
             Ui.Run(() =>
             {
-                Message down = Message.Create(form.Handle, 0x100, (IntPtr) 40, IntPtr.Zero);
+                Message down = Message.Create(form.Handle, 0x100, (IntPtr) Keys.Down, IntPtr.Zero);
                 form.PreProcessMessage(ref down);
             });
             int scrolled = Ui.Run(() => content.Top);
