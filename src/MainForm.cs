@@ -418,10 +418,10 @@ namespace ESXMonitor
             Form mainFrm = Application.OpenForms["MainForm"];
             // Transparency is a percentage. 85 gives opacity 0.85; 100 is fully opaque and turns
             // TransparencyOn off. Callers save the settings.
-            if (!settings.Default.Transparency.ToString().Equals("100"))
+            if (settings.Default.Transparency != 100)
             {
                 if (mainFrm != null) mainFrm.Opacity =
-                    (double.Parse(settings.Default.Transparency.ToString())/100f);
+                    (settings.Default.Transparency/100.0);
                 settings.Default.TransparencyOn = true;
             }
             else
