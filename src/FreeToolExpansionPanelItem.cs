@@ -91,8 +91,7 @@ namespace ESXMonitor {
             // The name has the form "pie_y_45" and must match an entry in Charts.
             string resName = string.Format("{0}_{1}_{2}", gt, sl, r);
             // A name missing from Charts returns null, which clears the image.
-            object graphic = Properties.Charts.ResourceManager.GetObject(resName, Properties.Charts.Culture);
-            itemGraphic.Image = (Bitmap)graphic;
+            itemGraphic.Image = (Bitmap)Properties.Charts.ResourceManager.GetObject(resName, Properties.Charts.Culture);
          } catch (System.IO.FileNotFoundException) {
             itemGraphic.Image = null;
          }
