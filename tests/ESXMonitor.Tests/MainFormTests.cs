@@ -10,7 +10,7 @@ using Xunit;
 namespace ESXMonitor.Tests
 {
     /// <summary>
-    /// The jobs of the window, with MainForm polling the ESX host stand-in as the program does.
+    /// What the window does, with MainForm polling the ESX host stand-in as the program does.
     /// </summary>
     public class MainFormTests : IDisposable
     {
